@@ -207,7 +207,7 @@ namespace VncAddressBook
             this.ToolStripMenuItem_ConnectExplorer_Context.Name = "ToolStripMenuItem_ConnectExplorer_Context";
             this.ToolStripMenuItem_ConnectExplorer_Context.Size = new System.Drawing.Size(152, 22);
             this.ToolStripMenuItem_ConnectExplorer_Context.Text = "Explorer";
-            this.ToolStripMenuItem_ConnectExplorer_Context.Click += new System.EventHandler(this.ToolStripMenuItem_showInWindowsExplorer_Main_Click);
+            this.ToolStripMenuItem_ConnectExplorer_Context.Click += new System.EventHandler(this.ToolStripMenuItem_ConnectExplorer_Click);
             // 
             // toolStripSeparator10
             // 

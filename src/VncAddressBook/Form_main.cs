@@ -651,9 +651,9 @@ namespace VncAddressBook
             {
                 for (int i = 0; i < folders.Length; i++)
                 {
-                    // The group text is the path relative to its parent; e.g. "C:\Book\Work" under
+                    // The group text is the folder's own name; e.g. "C:\Book\Work" under
                     // "C:\Book" shows "Work".
-                    TreeNode tn_child = new TreeNode(folders[i].Replace(folder + "\\", ""), 8, 8);
+                    TreeNode tn_child = new TreeNode(Path.GetFileName(folders[i]), 8, 8);
                     tn_child.Name = folders[i];
 
                     tn.Nodes.Add(tn_child);

@@ -8,14 +8,14 @@ namespace VncAddressBook
         public static string EncryptPassword(string passwd)
         {
             byte[] desKey = new byte[8];
-            desKey[0] = 0x00;
-            desKey[1] = 0x00;
-            desKey[2] = 0x00;
-            desKey[3] = 0x00;
-            desKey[4] = 0x00;
-            desKey[5] = 0x00;
-            desKey[6] = 0x00;
-            desKey[7] = 0x00;
+            desKey[0] = 23;
+            desKey[1] = 82;
+            desKey[2] = 107;
+            desKey[3] = 6;
+            desKey[4] = 35;
+            desKey[5] = 78;
+            desKey[6] = 88;
+            desKey[7] = 7;
 
             desKey = FixDESBug(desKey);
 
