@@ -487,9 +487,9 @@ namespace VncAddressBook
                 }
             }
 
-            // A path differing only in letter case counts as the same entry. Any other difference
-            // means the entry was renamed and is saved to its new file.
-            if (glob_VNCSettings.GlobalLoadPath.ToLower() != VncSettingsPath.Trim().ToLower())
+            // A path differing only in letter case or separators counts as the same entry. Any other
+            // difference means the entry was renamed and is saved to its new file.
+            if (Path.GetFullPath(glob_VNCSettings.GlobalLoadPath).ToLower() != Path.GetFullPath(VncSettingsPath.Trim()).ToLower())
             {
                 if (File.Exists(glob_VNCSettings.GlobalLoadPath))
                 {

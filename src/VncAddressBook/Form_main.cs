@@ -323,7 +323,7 @@ namespace VncAddressBook
             {
                 if (Directory.Exists(folder))
                 {
-                    string[] files = Directory.GetFiles(folder, "newconnection_*.vnc");
+                    string[] files = Directory.GetFiles(folder, "NewConnection_*.vnc");
 
                     if (files != null && files.Length > 0)
                     {
@@ -1152,7 +1152,7 @@ namespace VncAddressBook
 
                     // Dropping an item onto its own folder, or onto a sibling connection in that
                     // folder, would move it to the path it already has. Such a drop is ignored.
-                    if (treeView_Connections.SelectedNode.Name.ToLower() == (targetFolder + "\\" + Path.GetFileName(treeView_Connections.SelectedNode.Name)).ToLower())
+                    if (Path.GetFullPath(treeView_Connections.SelectedNode.Name).ToLower() == Path.GetFullPath(targetFolder + "\\" + Path.GetFileName(treeView_Connections.SelectedNode.Name)).ToLower())
                     {
                         setNormalColor();
                         return;

@@ -180,8 +180,6 @@ namespace VncAddressBook.Tests
         void Tick(object sender, EventArgs e)
         {
             handled.RemoveAll(f => !f.Visible);
-            if (steps.Count == 0)
-                return;
             Form top = null;
             foreach (Form f in new ArrayList(Application.OpenForms))
                 if (f.Modal && f.Visible && !handled.Contains(f))
@@ -191,7 +189,8 @@ namespace VncAddressBook.Tests
             handled.Add(top);
             FieldInfo text = top.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
             Seen.Add(text != null ? (string)text.GetValue(top) : top.Text);
-            Action<Form> step = steps.Dequeue();
+            // A dialog that no step expects is closed, so that a test fails instead of hanging.
+            Action<Form> step = steps.Count > 0 ? steps.Dequeue() : Answer(DialogResult.Cancel);
             top.BeginInvoke(step, top);
         }
 
