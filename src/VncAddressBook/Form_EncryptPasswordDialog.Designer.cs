@@ -102,7 +102,6 @@ namespace VncAddressBook
             this.Controls.Add(this.button_Encrypt);
             this.Controls.Add(this.textBox_Password);
             this.Controls.Add(this.label_Password);
-            this.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

@@ -81,7 +81,6 @@ namespace VncAddressBook
             this.Controls.Add(this.button_OK);
             this.Controls.Add(this.Input_textBox);
             this.Controls.Add(this.label_Text);
-            this.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

@@ -87,7 +87,6 @@ namespace VncAddressBook
             this.Controls.Add(this.button_OK);
             this.Controls.Add(this.comboBox_Language);
             this.Controls.Add(this.label_Language);
-            this.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
