@@ -41,7 +41,6 @@ public class CompEnum : IEnumerable
             return;
         }
 
-        List<string> names = new List<string>();
         foreach (string line in lines)
         {
             string[] parts = line.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
@@ -54,12 +53,9 @@ public class CompEnum : IEnumerable
             else if (domain != null && string.Equals(parts[0], domain, StringComparison.OrdinalIgnoreCase))
                 name = parts[1];
 
-            if (name != null && !names.Exists(n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase)))
-                names.Add(name);
+            if (name != null && !entries.Exists(e => string.Equals(e.Name, name, StringComparison.OrdinalIgnoreCase)))
+                entries.Add(new ServerInfo { Name = name });
         }
-
-        foreach (string name in names)
-            entries.Add(new ServerInfo { Name = name });
     }
 
     public int Length

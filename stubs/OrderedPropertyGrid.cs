@@ -33,22 +33,12 @@ namespace OrderedPropertyGrid
 
         public override PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, Attribute[] attributes)
         {
-            PropertyDescriptorCollection pdc = TypeDescriptor.GetProperties(value, attributes);
-            List<PropertyDescriptor> list = new List<PropertyDescriptor>();
-            foreach (PropertyDescriptor pd in pdc)
-                list.Add(pd);
-
-            // Stable by order, then by name; a property without an order sorts after all others.
-            list.Sort(delegate(PropertyDescriptor a, PropertyDescriptor b)
+            // By order, then by name; a property without an order sorts after all others.
+            return TypeDescriptor.GetProperties(value, attributes).Sort(Comparer<PropertyDescriptor>.Create(delegate(PropertyDescriptor a, PropertyDescriptor b)
             {
                 int c = OrderOf(a).CompareTo(OrderOf(b));
                 return c != 0 ? c : string.Compare(a.Name, b.Name, StringComparison.Ordinal);
-            });
-
-            string[] names = new string[list.Count];
-            for (int i = 0; i < list.Count; i++)
-                names[i] = list[i].Name;
-            return pdc.Sort(names);
+            }));
         }
 
         private static int OrderOf(PropertyDescriptor pd)

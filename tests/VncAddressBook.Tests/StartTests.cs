@@ -16,7 +16,7 @@ namespace VncAddressBook.Tests
             using (Dialogs d = new Dialogs())
             using (Form_main main = TestEnv.StartMain())
             {
-                TreeView tree = TestEnv.Get<TreeView>(main, "treeView_Connections");
+                TreeView tree = TestEnv.Tree(main);
                 Assert.Single(tree.Nodes);
                 Assert.Equal("Personal VNC Connections", tree.Nodes[0].Text);
                 Assert.Equal(new[] { "pc01", "Work" }, TestEnv.Texts(tree.Nodes[0].Nodes));

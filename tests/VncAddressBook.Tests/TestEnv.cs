@@ -116,10 +116,14 @@ namespace VncAddressBook.Tests
             }
         }
 
+        public static TreeView Tree(Form_main main)
+        {
+            return Get<TreeView>(main, "treeView_Connections");
+        }
+
         public static TreeNode Node(Form_main main, params string[] texts)
         {
-            TreeView tree = Get<TreeView>(main, "treeView_Connections");
-            TreeNodeCollection nodes = tree.Nodes;
+            TreeNodeCollection nodes = Tree(main).Nodes;
             TreeNode found = null;
             foreach (string text in texts)
             {

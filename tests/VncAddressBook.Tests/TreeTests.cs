@@ -12,11 +12,6 @@ namespace VncAddressBook.Tests
     {
         const string Root = "Personal VNC Connections";
 
-        static TreeView Tree(Form_main main)
-        {
-            return TestEnv.Get<TreeView>(main, "treeView_Connections");
-        }
-
         [Fact]
         public void Delete_RemovesAConnectionOrAGroupAfterYes_KeepsThemAfterNo_AndNeverTheRoot()
         {
@@ -72,7 +67,7 @@ namespace VncAddressBook.Tests
                 Assert.NotNull(TestEnv.Node(main, Root, "new"));
                 Assert.True(TestEnv.Node(main, Root, "Work").IsExpanded);
                 Assert.False(TestEnv.Node(main, Root, "Home").IsExpanded);
-                Assert.Equal("Lab", Tree(main).SelectedNode.Text);
+                Assert.Equal("Lab", TestEnv.Tree(main).SelectedNode.Text);
 
                 TestEnv.Call(main, "button_ExpandAll_Click");
                 Assert.True(TestEnv.Node(main, Root, "Home").IsExpanded);
@@ -120,7 +115,7 @@ namespace VncAddressBook.Tests
 
         static void Drop(Form_main main, TreeNode source, TreeNode target)
         {
-            TreeView tree = Tree(main);
+            TreeView tree = TestEnv.Tree(main);
             tree.SelectedNode = source;
             Rectangle r = target.Bounds;
             Point p = tree.PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
@@ -193,7 +188,7 @@ namespace VncAddressBook.Tests
                 Assert.Equal(new Size(900, 700), main.Size);
                 Assert.True(TestEnv.Node(main, Root, "Work").IsExpanded);
                 Assert.False(TestEnv.Node(main, Root, "Home").IsExpanded);
-                Assert.Equal("Lab", Tree(main).SelectedNode.Text);
+                Assert.Equal("Lab", TestEnv.Tree(main).SelectedNode.Text);
             }
         }
 
