@@ -835,7 +835,7 @@ namespace VncAddressBook
                 MessageBox.Show(Resources.GetString("Import_Canceled"), Resources.GetString("Import_Canceled"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            else if (Path.GetDirectoryName(open.FileName).ToLower().Trim() == personalAddressBookFolder.ToLower().Trim())
+            else if (Path.GetFullPath(Path.GetDirectoryName(open.FileName)).ToLower().Trim() == Path.GetFullPath(personalAddressBookFolder).ToLower().Trim())
             {
                 MessageBox.Show(Resources.GetString("Cant_Import"), Resources.GetString("Import_Canceled"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -892,7 +892,7 @@ namespace VncAddressBook
                         MessageBox.Show("Export canceled.", "Export Canceled", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
-                    else if (Path.GetDirectoryName(save.FileName).ToLower().Trim() == personalAddressBookFolder.ToLower().Trim())
+                    else if (Path.GetFullPath(Path.GetDirectoryName(save.FileName)).ToLower().Trim() == Path.GetFullPath(personalAddressBookFolder).ToLower().Trim())
                     {
                         MessageBox.Show("Cant export to source folder.", "Export Canceled", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;

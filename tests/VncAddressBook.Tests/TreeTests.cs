@@ -81,7 +81,7 @@ namespace VncAddressBook.Tests
         }
 
         [Fact]
-        public void Import_CopiesIntoTheRoot_RenamingAClash_AndExportCopiesTheSelectedConnection()
+        public void Import_CopiesIntoTheRoot_RenamingAClash_AndExportCopiesTheSelectedConnection_NeitherIntoTheRoot()
         {
             TestEnv.Reset();
             TestEnv.Connection("Work/pc01", "pc01");
@@ -110,6 +110,24 @@ namespace VncAddressBook.Tests
                 using (new Dialogs(Dialogs.ChooseFile(exported)))
                     TestEnv.Call(main, "ToolStripMenuItem_Export_Click");
                 Assert.Equal("pc01", new VNCSettingsClass(exported).VNC_Server);
+
+                // Neither goes back into the root folder.
+                string inRoot = Path.Combine(TestEnv.Book, "srv.vnc");
+                int files = Directory.GetFiles(TestEnv.Book).Length;
+                using (Dialogs d = new Dialogs(Dialogs.ChooseFile(inRoot), Dialogs.Answer(DialogResult.OK)))
+                {
+                    TestEnv.Call(main, "ToolStripMenuItem_import_Click");
+                    Assert.Equal(Form_main.Resources.GetString("Cant_Import"), d.Seen[1]);
+                }
+                Assert.Equal(files, Directory.GetFiles(TestEnv.Book).Length);
+
+                TestEnv.Select(main, Root, "srv");
+                using (Dialogs d = new Dialogs(Dialogs.ChooseFile(inRoot), Dialogs.Answer(DialogResult.OK), Dialogs.Answer(DialogResult.OK)))
+                {
+                    TestEnv.Call(main, "ToolStripMenuItem_Export_Click");
+                    Assert.Equal("Cant export to source folder.", d.Seen[d.Seen.Count - 1]);
+                }
+                Assert.Equal("host=srv\n", File.ReadAllText(inRoot));
             }
         }
 
