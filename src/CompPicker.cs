@@ -208,6 +208,7 @@ public class CompPicker : Form
         Cursor.Current = Cursors.WaitCursor;
 
             lbComputers.Items.Clear();
+            btnOK.Enabled = false;
             // ce is replaced with the listing for the chosen domain.
             ce = new CompEnum(serverType, cbDomainList.SelectedItem.ToString());
             int count = ce.Length;

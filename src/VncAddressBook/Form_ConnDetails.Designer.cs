@@ -10,6 +10,9 @@ namespace VncAddressBook
             {
                 components.Dispose();
             }
+            // The settings object may outlive this form, so the handler setBindings added is removed.
+            if (disposing && glob_VNCSettings != null)
+                glob_VNCSettings.PropertyChanged -= UpdatePropGrid_Fired;
             base.Dispose(disposing);
         }
 

@@ -20,6 +20,7 @@ namespace VncAddressBook
             UpdateUI();
 
             // put the loaded objects/values into the gui-design
+            glob_VNCSettings = new VNCSettingsClass();
             setBindings();
 
             // actualize the gui-elements
@@ -230,25 +231,25 @@ namespace VncAddressBook
             textBox_ProxyServer.DataBindings.Add("Text", this.glob_VNCSettings, "Proxy_Server");
             numericUpDown_ProxyPort.DataBindings.Add("Value", this.glob_VNCSettings, "Proxy_Port");
 
-            // The list of enum values is assigned after the binding is added. SelectedItem then
+            // The list of enum values is assigned before the binding is added, so SelectedItem
             // matches the bound enum value against these items.
-            comboBox_QuickEncodingOption.DataBindings.Add("SelectedItem", glob_VNCSettings, "Quick_Encoding_Set_Option");
             comboBox_QuickEncodingOption.DataSource = Enum.GetValues(typeof(VNCSettingsClass.Quick_Encoding_Set_Options));
+            comboBox_QuickEncodingOption.DataBindings.Add("SelectedItem", glob_VNCSettings, "Quick_Encoding_Set_Option");
 
-            comboBox_Encoding.DataBindings.Add("SelectedItem", glob_VNCSettings, "Encoding");
             comboBox_Encoding.DataSource = Enum.GetValues(typeof(VNCSettingsClass.Encodings));
+            comboBox_Encoding.DataBindings.Add("SelectedItem", glob_VNCSettings, "Encoding");
 
-            comboBox_LocalCursorType.DataBindings.Add("SelectedItem", glob_VNCSettings, "Local_Cursor_Option");
             comboBox_LocalCursorType.DataSource = Enum.GetValues(typeof(VNCSettingsClass.LocalCursorOptions));
+            comboBox_LocalCursorType.DataBindings.Add("SelectedItem", glob_VNCSettings, "Local_Cursor_Option");
 
-            comboBox_RemoteCursorHandling.DataBindings.Add("SelectedItem", glob_VNCSettings, "Remote_Cursor_Option");
             comboBox_RemoteCursorHandling.DataSource = Enum.GetValues(typeof(VNCSettingsClass.RemoteCursorOptions));
+            comboBox_RemoteCursorHandling.DataBindings.Add("SelectedItem", glob_VNCSettings, "Remote_Cursor_Option");
 
-            comboBox_ViewerScaling.DataBindings.Add("SelectedItem", glob_VNCSettings, "Viewerscaling");
             comboBox_ViewerScaling.DataSource = Enum.GetValues(typeof(VNCSettingsClass.ViewerScalingValues));
+            comboBox_ViewerScaling.DataBindings.Add("SelectedItem", glob_VNCSettings, "Viewerscaling");
 
-            comboBox_ColorDepth.DataBindings.Add("SelectedItem", glob_VNCSettings, "ColorDepth");
             comboBox_ColorDepth.DataSource = Enum.GetValues(typeof(VNCSettingsClass.ColorDepths));
+            comboBox_ColorDepth.DataBindings.Add("SelectedItem", glob_VNCSettings, "ColorDepth");
 
             // Bound on Text, not SelectedItem. The combo keeps its default editable style, so a
             // stored plugin name that is not among the found files still shows and can be typed.
@@ -495,11 +496,10 @@ namespace VncAddressBook
                 {
                     if (MessageBox.Show(Form_main.Resources.GetString("Mbox_ConnectionNameAlreadyExists"), Form_main.Resources.GetString("Mbox_ConnectionNameAlreadyExists_Title"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                     {
-                        // Save first, then delete the old file. If saving throws, the delete is
+                        // Save first, then delete the old file. If saving fails, the delete is
                         // skipped and the old entry survives.
-                        glob_VNCSettings.saveSettings();
-
-                        File.Delete(VncSettingsPath);
+                        if (glob_VNCSettings.saveSettings())
+                            File.Delete(VncSettingsPath);
 
                         cancelClose = false;
                         return;
@@ -514,10 +514,10 @@ namespace VncAddressBook
                 {
                     if (MessageBox.Show(Form_main.Resources.GetString("Mbox_Save"), Form_main.Resources.GetString("Mbox_Save_Title"), MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                     {
-                        glob_VNCSettings.saveSettings();
                         // Same order as above: the new file is written before the old one is
                         // removed.
-                        File.Delete(VncSettingsPath);
+                        if (glob_VNCSettings.saveSettings())
+                            File.Delete(VncSettingsPath);
                         cancelClose = false;
                         return;
                     }

@@ -52,6 +52,7 @@ namespace VncAddressBook
             glob_VNCSettings.VNC_Server = textBox1.Text.Trim();
             Form_ConnDetails f = new Form_ConnDetails(glob_VNCSettings, true);
             f.ShowDialog();
+            f.Dispose();
             // The details dialog edits this same settings object, so a server changed there is
             // copied back into the box.
             textBox1.Text = glob_VNCSettings.VNC_Server.Trim();

@@ -869,7 +869,11 @@ namespace VncAddressBook
 
                 this.toolStripButton_Refresh_Click(this, null);
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(Resources.GetString("ErrorOccured") + Resources.GetString("ToolStripMenuItem_import.Text") + " :\n\n" + ex.ToString(), Resources.GetString("ErrorOccured_Title"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.toolStripButton_Refresh_Click(this, null);
+            }
         }
 
         private void ToolStripMenuItem_Export_Click(object sender, EventArgs e)
@@ -1094,6 +1098,7 @@ namespace VncAddressBook
                 if (CurrentDragOverNode == null)
                 {
                     CurrentDragOverNode = tn;
+                    setSelectedColor();
                 }
                 else if (tn != CurrentDragOverNode)
                 {
@@ -1117,7 +1122,7 @@ namespace VncAddressBook
                 //scroll down a bit
                 SendMessage(treeView_Connections.Handle, WM_VSCROLL, 1, 0);
             }
-            else if (pt.Y < treeView_Connections.Top + 20)
+            else if (pt.Y < 20)
             {
                 //scroll up a bit
                 SendMessage(treeView_Connections.Handle, WM_VSCROLL, 0, 0);
@@ -1157,12 +1162,13 @@ namespace VncAddressBook
                         setNormalColor();
                         return;
                     }
-                    else if (!isFile && (targetFolder + "\\" + Path.GetFileName(treeView_Connections.SelectedNode.Name)).ToLower().StartsWith(treeView_Connections.SelectedNode.Name.ToLower()))
+                    else if (!isFile && Path.GetFullPath(targetFolder + "\\" + Path.GetFileName(treeView_Connections.SelectedNode.Name)).ToLower().StartsWith(Path.GetFullPath(treeView_Connections.SelectedNode.Name).ToLower() + Path.DirectorySeparatorChar))
                     {
                         // This is reached when a group would land inside itself or one of its own
                         // subgroups. Example: dropping C:\Book\Work onto C:\Book\Work\Lab gives
-                        // the target C:\Book\Work\Lab\Work, which starts with the source path, so
-                        // the drop is ignored.
+                        // the target C:\Book\Work\Lab\Work, which starts with the source path and a
+                        // separator, so the drop is ignored. A sibling such as C:\Book\Workshop
+                        // doesn't match.
                         setNormalColor();
                         return;
                     }
@@ -1269,6 +1275,11 @@ namespace VncAddressBook
                 // colon is the host; e.g. "pc01:1" gives "pc01".
                 if (host.Contains(":"))
                     host = host.Substring(0, host.IndexOf(":"));
+
+                // A host holding a backslash or slash would make the path below name a share or a
+                // file on that host instead of its share list, so such hosts start nothing.
+                if (host.IndexOfAny(new char[] { '\\', '/' }) >= 0)
+                    return;
 
                 Console.WriteLine(host);
                 // Two leading backslashes make a UNC path, e.g. \\pc01, which the shell opens as

@@ -363,25 +363,26 @@ namespace VncAddressBook
         /// <summary>
         /// Save this configuration to disk.
         /// </summary>
-        public void saveSettings()
+        public bool saveSettings()
         {
             // Uses the path kept up to date by the Connection_Name setter, so after a rename this
             // writes to the new file name. An empty path makes StreamWriter throw and ends in the
             // error box.
-            saveSettings(GlobalLoadPath);
+            return saveSettings(GlobalLoadPath);
         }
 
         /// <summary>
         /// Save this configuration to disk.
         /// </summary>
         /// <param name="path">the disk save path</param>
-        public void saveSettings(string path)
+        public bool saveSettings(string path)
         {
             // The file is overwritten, not appended, and written in the system's default ANSI code
             // page (Encoding.Default).
+            StreamWriter w = null;
             try
             {
-                StreamWriter w = new StreamWriter(path, false, System.Text.Encoding.Default);
+                w = new StreamWriter(path, false, System.Text.Encoding.Default);
                 w.WriteLine("[connection]");
                 w.WriteLine("host=" + VNC_Server.Trim());
                 w.WriteLine("port=" + VNC_Port.ToString());
@@ -451,12 +452,18 @@ namespace VncAddressBook
                 w.WriteLine("UseProxy=" + ((this.Use_Proxy == true) ? "1" : "0"));
                 w.WriteLine("DSMPlugin=" + this.DSMPlugin.Trim());
                 w.Close();
+                return true;
             }
             catch (Exception ex)
             {
-                // Failures are reported only through this message box; the caller gets no
-                // indication that the save failed.
+                // Failures are shown in this message box, and the caller gets false.
                 System.Windows.Forms.MessageBox.Show(Form_main.Resources.GetString("ErrorOccured_Title") + ":\n\n" + ex.ToString(), Form_main.Resources.GetString("ErrorOccured_Title"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                return false;
+            }
+            finally
+            {
+                if (w != null)
+                    w.Close();
             }
         }
 

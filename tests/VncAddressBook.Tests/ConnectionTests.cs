@@ -121,9 +121,20 @@ namespace VncAddressBook.Tests
             using (Form_main main = TestEnv.StartMain())
             {
                 TestEnv.Select(main, "Personal VNC Connections", "pc01");
-                using (new Dialogs(Details(f => f.glob_VNCSettings.VNC_Port = 5901), Dialogs.Answer(DialogResult.OK)))
+                object shownEncoding = null;
+                using (new Dialogs(Details(f => { shownEncoding = Dialogs.Named<ComboBox>(f, "comboBox_Encoding").SelectedItem; f.glob_VNCSettings.VNC_Port = 5901; }), Dialogs.Answer(DialogResult.OK)))
                     TestEnv.Call(main, "toolStripButton_Edit_Click");
+                Assert.Equal(VNCSettingsClass.Encodings.Hextile, shownEncoding);
                 Assert.Equal(5901, new VNCSettingsClass(old).VNC_Port);
+
+                // A name that can't be a file name fails to save, and the old file stays.
+                TestEnv.Select(main, "Personal VNC Connections", "pc01");
+                using (Dialogs d = new Dialogs(Details(f => f.glob_VNCSettings.Connection_Name = "pc01/2"), Dialogs.Answer(DialogResult.OK), Dialogs.Answer(DialogResult.OK)))
+                {
+                    TestEnv.Call(main, "toolStripButton_Edit_Click");
+                    Assert.Equal(0, d.Left);
+                }
+                Assert.True(File.Exists(old));
 
                 TestEnv.Select(main, "Personal VNC Connections", "pc01");
                 using (new Dialogs(Details(f => f.glob_VNCSettings.Connection_Name = "pc02"), Dialogs.Answer(DialogResult.OK)))

@@ -9,6 +9,7 @@ namespace VncAddressBook.Tests
     /// <summary>
     /// Connect > SSH and Connect > Telnet start the putty.exe stand-in from the current folder;
     /// what it prints reaches this process's standard output, which the test sends to a file.
+    /// Connect > Explorer prints the host before it hands it to the shell.
     /// </summary>
     public class PuttyTests
     {
@@ -41,11 +42,12 @@ namespace VncAddressBook.Tests
         }
 
         [Fact]
-        public void SshAndTelnet_StartPuttyWithTheHost_AndAHostWithASpaceStartsNothing()
+        public void SshAndTelnet_StartPuttyWithTheHost_AndAHostWithASpaceOrAPathStartsNothing()
         {
             TestEnv.Reset();
             TestEnv.Connection("pc01", "pc01:1");
             TestEnv.Connection("spaced", "pc 01");
+            TestEnv.Connection("share", "pc01\\share");
             string folder = Environment.CurrentDirectory;
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             try
@@ -58,6 +60,9 @@ namespace VncAddressBook.Tests
 
                     TestEnv.Select(main, "Personal VNC Connections", "spaced");
                     Assert.Equal("", Run(main, "ToolStripMenuItem_SSH_Click", false));
+
+                    TestEnv.Select(main, "Personal VNC Connections", "share");
+                    Assert.Equal("", Run(main, "ToolStripMenuItem_ConnectExplorer_Click", false));
                 }
             }
             finally

@@ -148,6 +148,7 @@ namespace VncAddressBook.Tests
             TestEnv.Connection("pc02", "pc02");
             TestEnv.Connection("Work/pc01", "work");
             Directory.CreateDirectory(Path.Combine(TestEnv.Book, "Work", "Lab"));
+            Directory.CreateDirectory(Path.Combine(TestEnv.Book, "Workshop"));
             using (Form_main main = TestEnv.StartMain())
             {
                 main.Size = new Size(900, 700);
@@ -184,6 +185,13 @@ namespace VncAddressBook.Tests
                     Drop(main, TestEnv.Node(main, Root, "pc01"), TestEnv.Node(main, Root, "Work"));
                 Assert.False(File.Exists(Path.Combine(TestEnv.Book, "pc01.vnc")));
                 Assert.Equal("root", new VNCSettingsClass(Path.Combine(TestEnv.Book, "Work", "pc01.vnc")).VNC_Server);
+
+                // A sibling whose name begins with the group's name is not inside the group.
+                TestEnv.Call(main, "button_ExpandAll_Click");
+                Application.DoEvents();
+                using (new Dialogs(Dialogs.Answer(DialogResult.Yes)))
+                    Drop(main, TestEnv.Node(main, Root, "Work"), TestEnv.Node(main, Root, "Workshop"));
+                Assert.True(File.Exists(Path.Combine(TestEnv.Book, "Workshop", "Work", "pc01.vnc")));
             }
         }
 
