@@ -174,11 +174,11 @@ public class CompPicker : Form
         string DefaultComputerDomain = System.Environment.UserDomainName;
         // Each entry of this enumeration is taken as a domain name and stored trimmed and
         // upper-cased.
-        ce = new CompEnum(0x80000000u, null);
+        ce = new CompEnum(CompEnum.SV_TYPE_DOMAIN_ENUM, null);
 
         for (int x = 0; x < ce.Length; x++)
         {
-            Domain = (string)ce[x].Name;
+            Domain = ce[x].Name;
             cbDomainList.Items.Add(Domain.Trim().ToUpper());
         }
         if (cbDomainList.Items.Count > 0)
@@ -211,7 +211,6 @@ public class CompPicker : Form
             btnOK.Enabled = false;
             // ce is replaced with the listing for the chosen domain.
             ce = new CompEnum(serverType, cbDomainList.SelectedItem.ToString());
-            int count = ce.Length;
             lbComputers.Sorted = true;
 
             if (ce.LastError.Length == 0)
@@ -260,7 +259,7 @@ private void lbComputers_SelectedIndexChanged(object sender, System.EventArgs e)
 }
 private void GetServerTypeValues(object sender, System.EventArgs e)
 {
-    uint serverType = Convert.ToUInt32(0xFFFFFFFF);
+    uint serverType = 0xFFFFFFFF;
     this.DisplayComputerTypes(serverType);
 }
 /// <summary>
