@@ -100,7 +100,7 @@ namespace VncAddressBook
 
             try
             {
-                this.Text = this.Text + "  -  " + Application.ProductVersion.ToString();
+                this.Text = this.Text + "  -  " + Application.ProductVersion;
 
                 // Portable mode keeps the address book next to the executable instead of under
                 // Documents.
@@ -196,7 +196,7 @@ namespace VncAddressBook
                     if (val != null &&
                          val.Trim() != "")
                     {
-                        obj.GetType().GetProperty(propertyName).SetValue(obj, (object)val, null);
+                        obj.GetType().GetProperty(propertyName).SetValue(obj, val, null);
                     }
                 }
             }

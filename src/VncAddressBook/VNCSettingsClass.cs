@@ -442,7 +442,7 @@ namespace VncAddressBook
                 // still 0 first resets both fields to 0, and cursorshape=1 then yields 0/1.
                 w.WriteLine("cursorshape=" + this.Cursorshape.ToString());
                 w.WriteLine("noremotecursor=" + this.Noremotecursor.ToString());
-                w.WriteLine("compresslevel=" + ((int)(this.Compresseion_Level)).ToString());
+                w.WriteLine("compresslevel=" + this.Compresseion_Level.ToString());
                 w.WriteLine("quality=" + this.Quality_Level.ToString());
                 w.WriteLine("ServerScale=" + this.Serverscaling.ToString());
                 w.WriteLine("EnableCache=" + ((this.Enable_Cache == true) ? "1" : "0"));
