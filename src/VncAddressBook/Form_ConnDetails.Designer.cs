@@ -144,7 +144,7 @@ namespace VncAddressBook
             this.button_Save.TabIndex = 38;
             this.button_Save.Text = "Save";
             this.button_Save.UseVisualStyleBackColor = true;
-            this.button_Save.Click += new System.EventHandler(this.button_Close_Click);
+            this.button_Save.Click += new System.EventHandler(this.button_Save_Click);
             // 
             // button_Cancel
             // 
@@ -248,7 +248,7 @@ namespace VncAddressBook
             this.radioButton_Auto.TabIndex = 9;
             this.radioButton_Auto.Text = "Autodetect";
             this.radioButton_Auto.UseVisualStyleBackColor = true;
-            this.radioButton_Auto.Click += new System.EventHandler(this.radioButton_Medium_CheckedChanged);
+            this.radioButton_Auto.Click += new System.EventHandler(this.radioButton_Preset_Click);
             // 
             // radioButton_Medium
             // 
@@ -262,7 +262,7 @@ namespace VncAddressBook
             this.radioButton_Medium.TabStop = true;
             this.radioButton_Medium.Text = "Medium";
             this.radioButton_Medium.UseVisualStyleBackColor = true;
-            this.radioButton_Medium.Click += new System.EventHandler(this.radioButton_Medium_CheckedChanged);
+            this.radioButton_Medium.Click += new System.EventHandler(this.radioButton_Preset_Click);
             // 
             // radioButton_Fast
             // 
@@ -274,7 +274,7 @@ namespace VncAddressBook
             this.radioButton_Fast.TabIndex = 8;
             this.radioButton_Fast.Text = "Fast";
             this.radioButton_Fast.UseVisualStyleBackColor = true;
-            this.radioButton_Fast.Click += new System.EventHandler(this.radioButton_Medium_CheckedChanged);
+            this.radioButton_Fast.Click += new System.EventHandler(this.radioButton_Preset_Click);
             // 
             // radioButton_Slow
             // 
@@ -286,7 +286,7 @@ namespace VncAddressBook
             this.radioButton_Slow.TabIndex = 6;
             this.radioButton_Slow.Text = "Slow";
             this.radioButton_Slow.UseVisualStyleBackColor = true;
-            this.radioButton_Slow.Click += new System.EventHandler(this.radioButton_Medium_CheckedChanged);
+            this.radioButton_Slow.Click += new System.EventHandler(this.radioButton_Preset_Click);
             // 
             // label_Password
             // 

@@ -348,7 +348,7 @@ namespace VncAddressBook
                 if (!SettingQuick)
                 {
                     // These combinations must mirror the ones written in
-                    // radioButton_Medium_CheckedChanged: Medium = 256 colours, ZRLE, Medium; Slow
+                    // radioButton_Preset_Click: Medium = 256 colours, ZRLE, Medium; Slow
                     // = 64 colours, ZRLE, Modem; Fast = max colours, Hextile, LAN. Autodetect wins
                     // over all of them. Any other mix shows Custom.
                     if (glob_VNCSettings.Autodetect)
@@ -388,7 +388,7 @@ namespace VncAddressBook
         /// Wired to the Click event of Auto, Medium, Fast and Slow (not Custom), so it runs only on
         /// a user click. It checks which button is now checked instead of using the sender.
         /// </summary>
-        private void radioButton_Medium_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_Preset_Click(object sender, EventArgs e)
         {
             SettingQuick = true;
             if (radioButton_Medium.Checked)
@@ -436,7 +436,7 @@ namespace VncAddressBook
         /// returns unless cancelClose is set to true; FormClosing then cancels that one close.
         /// Every branch must leave cancelClose set either way.
         /// </summary>
-        private void button_Close_Click(object sender, EventArgs e)
+        private void button_Save_Click(object sender, EventArgs e)
         {
             // Inside an unsaved profile nothing is written here; the caller owns the settings
             // object and saves it with the profile.

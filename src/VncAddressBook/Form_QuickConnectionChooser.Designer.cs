@@ -67,7 +67,7 @@ namespace VncAddressBook
             this.radioButton_Auto.TabStop = true;
             this.radioButton_Auto.Text = "Autodetect";
             this.radioButton_Auto.UseVisualStyleBackColor = true;
-            this.radioButton_Auto.CheckedChanged += new System.EventHandler(this.radioButton_Medium_CheckedChanged);
+            this.radioButton_Auto.CheckedChanged += new System.EventHandler(this.radioButton_Preset_CheckedChanged);
             // 
             // button_Advanced
             // 
@@ -92,7 +92,7 @@ namespace VncAddressBook
             this.radioButton_Medium.TabStop = true;
             this.radioButton_Medium.Text = "Medium";
             this.radioButton_Medium.UseVisualStyleBackColor = true;
-            this.radioButton_Medium.CheckedChanged += new System.EventHandler(this.radioButton_Medium_CheckedChanged);
+            this.radioButton_Medium.CheckedChanged += new System.EventHandler(this.radioButton_Preset_CheckedChanged);
             // 
             // radioButton_Fast
             // 
@@ -105,7 +105,7 @@ namespace VncAddressBook
             this.radioButton_Fast.TabStop = true;
             this.radioButton_Fast.Text = "Fast";
             this.radioButton_Fast.UseVisualStyleBackColor = true;
-            this.radioButton_Fast.CheckedChanged += new System.EventHandler(this.radioButton_Medium_CheckedChanged);
+            this.radioButton_Fast.CheckedChanged += new System.EventHandler(this.radioButton_Preset_CheckedChanged);
             // 
             // radioButton_Slow
             // 
@@ -118,7 +118,7 @@ namespace VncAddressBook
             this.radioButton_Slow.TabStop = true;
             this.radioButton_Slow.Text = "Slow";
             this.radioButton_Slow.UseVisualStyleBackColor = true;
-            this.radioButton_Slow.CheckedChanged += new System.EventHandler(this.radioButton_Medium_CheckedChanged);
+            this.radioButton_Slow.CheckedChanged += new System.EventHandler(this.radioButton_Preset_CheckedChanged);
             // 
             // button_Connect
             // 

@@ -85,7 +85,7 @@ namespace VncAddressBook
         /// checked one. Each preset builds a fresh settings object, so any edits made through
         /// Advanced are dropped when the preset changes.
         /// </summary>
-        private void radioButton_Medium_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_Preset_CheckedChanged(object sender, EventArgs e)
         {
             if (radioButton_Medium.Checked == true)
             {
